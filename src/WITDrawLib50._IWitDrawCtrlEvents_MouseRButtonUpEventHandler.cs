@@ -1,0 +1,10 @@
+using ms = System.Runtime.InteropServices;
+
+namespace WITDrawLib50
+{
+	/// <summary>
+	/// nFlags is a short, matching MouseRButtonUp on the events interface.
+	/// </summary>
+	[ms.ComVisible(false)]
+	public delegate void _IWitDrawCtrlEvents_MouseRButtonUpEventHandler([ms.In] int nLayerNo, [ms.In] short nFlags, [ms.In] int x, [ms.In] int y);
+}
