@@ -70,7 +70,7 @@ namespace WITDrawLib50
 
 		[DispId(44)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void Print([In] [MarshalAs(UnmanagedType.I4)] tagPrintSize enPrintSize = tagPrintSize.pmFitToPaperSizeAsp, [In] [Optional] [DefaultParameterValue(true)] bool bShowDlg);
+		public virtual extern void Print([In] [MarshalAs(UnmanagedType.I4)] tagPrintSize enPrintSize = tagPrintSize.pmFitToPaperSizeAsp, [In] bool bShowDlg = true);
 
 		[DispId(45)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -360,6 +360,58 @@ namespace WITDrawLib50
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(116)]
 		public virtual extern void FixDrawing();
+
+		/// <summary>
+		/// The events of _IWitDrawCtrlEvents_Event. The runtime serves them through the provider that
+		/// its ComEventInterface names.
+		/// </summary>
+		public virtual extern event _IWitDrawCtrlEvents_PenDownEventHandler PenDown;
+
+		public virtual extern event _IWitDrawCtrlEvents_PenMoveEventHandler PenMove;
+
+		public virtual extern event _IWitDrawCtrlEvents_PenUpEventHandler PenUp;
+
+		public virtual extern event _IWitDrawCtrlEvents_EraserDownEventHandler EraserDown;
+
+		public virtual extern event _IWitDrawCtrlEvents_EraserUpEventHandler EraserUp;
+
+		public virtual extern event _IWitDrawCtrlEvents_MouseDownEventHandler MouseDown;
+
+		public virtual extern event _IWitDrawCtrlEvents_MouseMoveEventHandler MouseMove;
+
+		public virtual extern event _IWitDrawCtrlEvents_MouseUpEventHandler MouseUp;
+
+		public virtual extern event _IWitDrawCtrlEvents_MouseRButtonDownEventHandler MouseRButtonDown;
+
+		public virtual extern event _IWitDrawCtrlEvents_MouseRButtonUpEventHandler MouseRButtonUp;
+
+		public virtual extern event _IWitDrawCtrlEvents_LayerActivatedEventHandler LayerActivated;
+
+		public virtual extern event _IWitDrawCtrlEvents_LayerAddedEventHandler LayerAdded;
+
+		public virtual extern event _IWitDrawCtrlEvents_LayerRemoveEventHandler LayerRemove;
+
+		public virtual extern event _IWitDrawCtrlEvents_LayerCombinedEventHandler LayerCombined;
+
+		public virtual extern event _IWitDrawCtrlEvents_LayerZOrderChangedEventHandler LayerZOrderChanged;
+
+		public virtual extern event _IWitDrawCtrlEvents_LayerVisibleChangedEventHandler LayerVisibleChanged;
+
+		public virtual extern event _IWitDrawCtrlEvents_LayerLockedChangedEventHandler LayerLockedChanged;
+
+		public virtual extern event _IWitDrawCtrlEvents_UndoRedoChangedEventHandler UndoRedoChanged;
+
+		public virtual extern event _IWitDrawCtrlEvents_LayerNameChangedEventHandler LayerNameChanged;
+
+		public virtual extern event _IWitDrawCtrlEvents_CutCopyChangedEventHandler CutCopyChanged;
+
+		public virtual extern event _IWitDrawCtrlEvents_PasteChangedEventHandler PasteChanged;
+
+		public virtual extern event _IWitDrawCtrlEvents_RotateImageChangedEventHandler RotateImageChanged;
+
+		public virtual extern event _IWitDrawCtrlEvents_ObjectSelectedEventHandler ObjectSelected;
+
+		public virtual extern event _IWitDrawCtrlEvents_ObjectUnselectedEventHandler ObjectUnselected;
 
 		/// <summary>
 		/// Explicit implementation: this property is reachable only through an IWitDrawCtrl50
@@ -680,7 +732,7 @@ namespace WITDrawLib50
 		/// get different behaviour.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		extern void IWitDrawCtrl50.Print([In] [MarshalAs(UnmanagedType.I4)] tagPrintSize enPrintSize = tagPrintSize.pmFitToPaperSizeAsp, [In] [Optional] [DefaultParameterValue(true)] bool bShowDlg);
+		extern void IWitDrawCtrl50.Print([In] [MarshalAs(UnmanagedType.I4)] tagPrintSize enPrintSize = tagPrintSize.pmFitToPaperSizeAsp, [In] bool bShowDlg = true);
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		extern void IWitDrawCtrl50.ShowToolWindow([In] [Optional] [MarshalAs(UnmanagedType.I4)] [DefaultParameterValue(0)] int x, [In] [Optional] [MarshalAs(UnmanagedType.I4)] [DefaultParameterValue(0)] int y);
