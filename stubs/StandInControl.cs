@@ -263,14 +263,14 @@ namespace WITDrawLib50.StandIn
         {
             item.DrawColor = DrawColor;
             item.BrushColor = BrushColor;
-            item.PenSize = PenSize;
+            item.PenSize = item.Kind == "eraser" ? EraserSize : PenSize;
             item.Brush = BrushType;
             item.Points.AddRange(points);
             Change(nLayerNo)?.Items.Add(item);
         }
 
         public void PenPointTo(int x, int y, int p = 65535, int nLayerNo = 0) => Draw(nLayerNo, new Item { Kind = "pen " + PenType }, x, y, p);
-        public void EraserPointTo(int x, int y, int p = 65535, int nLayerNo = 0) => Draw(nLayerNo, new Item { Kind = "eraser", PenSize = EraserSize }, x, y, p);
+        public void EraserPointTo(int x, int y, int p = 65535, int nLayerNo = 0) => Draw(nLayerNo, new Item { Kind = "eraser" }, x, y, p);
         public void PenLineTo(int x, int y, int p = 65535, int nLayerNo = 0) => LineTo("pen", x, y, p, nLayerNo);
         public void EraserLineTo(int x, int y, int p = 65535, int nLayerNo = 0) => LineTo("eraser", x, y, p, nLayerNo);
 

@@ -118,6 +118,10 @@ public class JobTests
         Assert.Equal(tagShapeType.shClosedCurve, selectedShape);
         ctrl.FixDrawing();
         Assert.Equal(0, ctrl.GetObjectPenSize());
+        ctrl.Clear();
+        ctrl.EraserPointTo(1, 1);
+        ctrl.SelectAll();
+        Assert.Equal(9, ctrl.GetObjectPenSize());
     }
 
     [Fact]
