@@ -70,17 +70,17 @@ namespace WITDrawLib50
         public int m_dwCookie;
 
          /// <summary>
-         /// Pen and eraser events carry the same nine values in the same order. Tilt, pressure and
-         /// twist come as Int32, while Pitch, Roll and Yaw are Int16, and the handler signatures
-         /// must match these types.
+         /// Pen and eraser events carry the same nine values in the same order. The layer number,
+         /// x, y, button flags, pressure and wheel come as Int32, while azimuth, altitude and twist
+         /// are Int16, and the handler signatures must match these types.
          /// </summary>
-         public void PenDown(System.Int32 x, System.Int32 y, System.Int32 XTilt, System.Int32 YTilt, System.Int32 Pressure, System.Int32 Twist, System.Int16 Pitch, System.Int16 Roll, System.Int16 Yaw)
+         public void PenDown(System.Int32 nLayerNo, System.Int32 x, System.Int32 y, System.Int32 bfSw, System.Int32 p, System.Int32 nWheel, System.Int16 nAzimth, System.Int16 nAltitude, System.Int16 nTwist)
         {
             // With no handler registered the call returns at once and the stroke point is lost.
             // The control still sees a normal return, so nothing reports the missed event.
             if (m_PenDownDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_PenDownEventHandler)(m_PenDownDelegate))(x, y, XTilt, YTilt, Pressure, Twist, Pitch, Roll, Yaw);
+                ((_IWitDrawCtrlEvents_PenDownEventHandler)(m_PenDownDelegate))(nLayerNo, x, y, bfSw, p, nWheel, nAzimth, nAltitude, nTwist);
                 return;
             }
         }
@@ -89,70 +89,70 @@ namespace WITDrawLib50
         /// Raised for each pen movement. The handler stays on the per-move path, so slow work here
         /// falls behind the stroke.
         /// </summary>
-        public void PenMove(System.Int32 x, System.Int32 y, System.Int32 XTilt, System.Int32 YTilt, System.Int32 Pressure, System.Int32 Twist, System.Int16 Pitch, System.Int16 Roll, System.Int16 Yaw)
+        public void PenMove(System.Int32 nLayerNo, System.Int32 x, System.Int32 y, System.Int32 bfSw, System.Int32 p, System.Int32 nWheel, System.Int16 nAzimth, System.Int16 nAltitude, System.Int16 nTwist)
         {
             if (m_PenMoveDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_PenMoveEventHandler)(m_PenMoveDelegate))(x, y, XTilt, YTilt, Pressure, Twist, Pitch, Roll, Yaw);
+                ((_IWitDrawCtrlEvents_PenMoveEventHandler)(m_PenMoveDelegate))(nLayerNo, x, y, bfSw, p, nWheel, nAzimth, nAltitude, nTwist);
                 return;
             }
         }
 
-        public void PenUp(System.Int32 x, System.Int32 y, System.Int32 XTilt, System.Int32 YTilt, System.Int32 Pressure, System.Int32 Twist, System.Int16 Pitch, System.Int16 Roll, System.Int16 Yaw)
+        public void PenUp(System.Int32 nLayerNo, System.Int32 x, System.Int32 y, System.Int32 bfSw, System.Int32 p, System.Int32 nWheel, System.Int16 nAzimth, System.Int16 nAltitude, System.Int16 nTwist)
         {
             if (m_PenUpDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_PenUpEventHandler)(m_PenUpDelegate))(x, y, XTilt, YTilt, Pressure, Twist, Pitch, Roll, Yaw);
+                ((_IWitDrawCtrlEvents_PenUpEventHandler)(m_PenUpDelegate))(nLayerNo, x, y, bfSw, p, nWheel, nAzimth, nAltitude, nTwist);
                 return;
             }
         }
 
 
-        public void EraserDown(System.Int32 x, System.Int32 y, System.Int32 XTilt, System.Int32 YTilt, System.Int32 Pressure, System.Int32 Twist, System.Int16 Pitch, System.Int16 Roll, System.Int16 Yaw)
+        public void EraserDown(System.Int32 nLayerNo, System.Int32 x, System.Int32 y, System.Int32 bfSw, System.Int32 p, System.Int32 nWheel, System.Int16 nAzimth, System.Int16 nAltitude, System.Int16 nTwist)
         {
             if (m_EraserDownDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_EraserDownEventHandler)(m_EraserDownDelegate))(x, y, XTilt, YTilt, Pressure, Twist, Pitch, Roll, Yaw);
+                ((_IWitDrawCtrlEvents_EraserDownEventHandler)(m_EraserDownDelegate))(nLayerNo, x, y, bfSw, p, nWheel, nAzimth, nAltitude, nTwist);
                 return;
             }
         }
 
-        public void EraserUp(System.Int32 x, System.Int32 y, System.Int32 XTilt, System.Int32 YTilt, System.Int32 Pressure, System.Int32 Twist, System.Int16 Pitch, System.Int16 Roll, System.Int16 Yaw)
+        public void EraserUp(System.Int32 nLayerNo, System.Int32 x, System.Int32 y, System.Int32 bfSw, System.Int32 p, System.Int32 nWheel, System.Int16 nAzimth, System.Int16 nAltitude, System.Int16 nTwist)
         {
             if (m_EraserUpDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_EraserUpEventHandler)(m_EraserUpDelegate))(x, y, XTilt, YTilt, Pressure, Twist, Pitch, Roll, Yaw);
+                ((_IWitDrawCtrlEvents_EraserUpEventHandler)(m_EraserUpDelegate))(nLayerNo, x, y, bfSw, p, nWheel, nAzimth, nAltitude, nTwist);
                 return;
             }
         }
 
         /// <summary>
-        /// The mouse events all pass Button, Shift, x and y in that order. Shift is Int16, unlike
-        /// the other three.
+        /// The mouse events all pass the layer number, flags, x and y in that order. The flags are
+        /// Int16, unlike the other three.
         /// </summary>
-        public void MouseDown(System.Int32 Button, System.Int16 Shift, System.Int32 x, System.Int32 y)
+        public void MouseDown(System.Int32 nLayerNo, System.Int16 nFlags, System.Int32 x, System.Int32 y)
         {
             if (m_MouseDownDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_MouseDownEventHandler)(m_MouseDownDelegate))(Button, Shift, x, y);
+                ((_IWitDrawCtrlEvents_MouseDownEventHandler)(m_MouseDownDelegate))(nLayerNo, nFlags, x, y);
                 return;
             }
         }
 
-        public void MouseMove(System.Int32 Button, System.Int16 Shift, System.Int32 x, System.Int32 y)
+        public void MouseMove(System.Int32 nLayerNo, System.Int16 nFlags, System.Int32 x, System.Int32 y)
         {
             if (m_MouseMoveDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_MouseMoveEventHandler)(m_MouseMoveDelegate))(Button, Shift, x, y);
+                ((_IWitDrawCtrlEvents_MouseMoveEventHandler)(m_MouseMoveDelegate))(nLayerNo, nFlags, x, y);
                 return;
             }
         }
 
-        public void MouseUp(System.Int32 Button, System.Int16 Shift, System.Int32 x, System.Int32 y)
+        public void MouseUp(System.Int32 nLayerNo, System.Int16 nFlags, System.Int32 x, System.Int32 y)
         {
             if (m_MouseUpDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_MouseUpEventHandler)(m_MouseUpDelegate))(Button, Shift, x, y);
+                ((_IWitDrawCtrlEvents_MouseUpEventHandler)(m_MouseUpDelegate))(nLayerNo, nFlags, x, y);
                 return;
             }
         }
@@ -161,20 +161,20 @@ namespace WITDrawLib50
         /// The right-button events have their own handlers, separate from MouseDown and MouseUp,
         /// but take the same arguments.
         /// </summary>
-        public void MouseRButtonDown(System.Int32 Button, System.Int16 Shift, System.Int32 x, System.Int32 y)
+        public void MouseRButtonDown(System.Int32 nLayerNo, System.Int16 nFlags, System.Int32 x, System.Int32 y)
         {
             if (m_MouseRButtonDownDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_MouseRButtonDownEventHandler)(m_MouseRButtonDownDelegate))(Button, Shift, x, y);
+                ((_IWitDrawCtrlEvents_MouseRButtonDownEventHandler)(m_MouseRButtonDownDelegate))(nLayerNo, nFlags, x, y);
                 return;
             }
         }
 
-        public void MouseRButtonUp(System.Int32 Button, System.Int16 Shift, System.Int32 x, System.Int32 y)
+        public void MouseRButtonUp(System.Int32 nLayerNo, System.Int16 nFlags, System.Int32 x, System.Int32 y)
         {
             if (m_MouseRButtonUpDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_MouseRButtonUpEventHandler)(m_MouseRButtonUpDelegate))(Button, Shift, x, y);
+                ((_IWitDrawCtrlEvents_MouseRButtonUpEventHandler)(m_MouseRButtonUpDelegate))(nLayerNo, nFlags, x, y);
                 return;
             }
         }
@@ -278,22 +278,22 @@ namespace WITDrawLib50
         }
 
         /// <summary>
-        /// Paste and paste-into-selection are reported together in one call, the same way.
+        /// Paste and bitmap paste are reported together in one call, the same way.
         /// </summary>
-        public void PasteChanged(System.Boolean PasteEnable, System.Boolean PasteSelectEnable)
+        public void PasteChanged(System.Boolean bEnable, System.Boolean bEnableBitmap)
         {
             if (m_PasteChangedDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_PasteChangedEventHandler)(m_PasteChangedDelegate))(PasteEnable, PasteSelectEnable);
+                ((_IWitDrawCtrlEvents_PasteChangedEventHandler)(m_PasteChangedDelegate))(bEnable, bEnableBitmap);
                 return;
             }
         }
 
-        public void RotateImageChanged(System.Boolean ImageChanged)
+        public void RotateImageChanged(System.Boolean bEnable)
         {
             if (m_RotateImageChangedDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_RotateImageChangedEventHandler)(m_RotateImageChangedDelegate))(ImageChanged);
+                ((_IWitDrawCtrlEvents_RotateImageChangedEventHandler)(m_RotateImageChangedDelegate))(bEnable);
                 return;
             }
         }
