@@ -80,7 +80,7 @@ namespace WITDrawLib50
             // The control still sees a normal return, so nothing reports the missed event.
             if (m_PenDownDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_PenDownEventHandler)(m_PenDownDelegate))(nLayerNo, x, y, bfSw, p, nWheel, nAzimth, nAltitude, nTwist);
+                m_PenDownDelegate(nLayerNo, x, y, bfSw, p, nWheel, nAzimth, nAltitude, nTwist);
                 return;
             }
         }
@@ -93,7 +93,7 @@ namespace WITDrawLib50
         {
             if (m_PenMoveDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_PenMoveEventHandler)(m_PenMoveDelegate))(nLayerNo, x, y, bfSw, p, nWheel, nAzimth, nAltitude, nTwist);
+                m_PenMoveDelegate(nLayerNo, x, y, bfSw, p, nWheel, nAzimth, nAltitude, nTwist);
                 return;
             }
         }
@@ -102,7 +102,7 @@ namespace WITDrawLib50
         {
             if (m_PenUpDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_PenUpEventHandler)(m_PenUpDelegate))(nLayerNo, x, y, bfSw, p, nWheel, nAzimth, nAltitude, nTwist);
+                m_PenUpDelegate(nLayerNo, x, y, bfSw, p, nWheel, nAzimth, nAltitude, nTwist);
                 return;
             }
         }
@@ -112,7 +112,7 @@ namespace WITDrawLib50
         {
             if (m_EraserDownDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_EraserDownEventHandler)(m_EraserDownDelegate))(nLayerNo, x, y, bfSw, p, nWheel, nAzimth, nAltitude, nTwist);
+                m_EraserDownDelegate(nLayerNo, x, y, bfSw, p, nWheel, nAzimth, nAltitude, nTwist);
                 return;
             }
         }
@@ -121,7 +121,7 @@ namespace WITDrawLib50
         {
             if (m_EraserUpDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_EraserUpEventHandler)(m_EraserUpDelegate))(nLayerNo, x, y, bfSw, p, nWheel, nAzimth, nAltitude, nTwist);
+                m_EraserUpDelegate(nLayerNo, x, y, bfSw, p, nWheel, nAzimth, nAltitude, nTwist);
                 return;
             }
         }
@@ -134,7 +134,7 @@ namespace WITDrawLib50
         {
             if (m_MouseDownDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_MouseDownEventHandler)(m_MouseDownDelegate))(nLayerNo, nFlags, x, y);
+                m_MouseDownDelegate(nLayerNo, nFlags, x, y);
                 return;
             }
         }
@@ -143,7 +143,7 @@ namespace WITDrawLib50
         {
             if (m_MouseMoveDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_MouseMoveEventHandler)(m_MouseMoveDelegate))(nLayerNo, nFlags, x, y);
+                m_MouseMoveDelegate(nLayerNo, nFlags, x, y);
                 return;
             }
         }
@@ -152,7 +152,7 @@ namespace WITDrawLib50
         {
             if (m_MouseUpDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_MouseUpEventHandler)(m_MouseUpDelegate))(nLayerNo, nFlags, x, y);
+                m_MouseUpDelegate(nLayerNo, nFlags, x, y);
                 return;
             }
         }
@@ -165,7 +165,7 @@ namespace WITDrawLib50
         {
             if (m_MouseRButtonDownDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_MouseRButtonDownEventHandler)(m_MouseRButtonDownDelegate))(nLayerNo, nFlags, x, y);
+                m_MouseRButtonDownDelegate(nLayerNo, nFlags, x, y);
                 return;
             }
         }
@@ -174,7 +174,7 @@ namespace WITDrawLib50
         {
             if (m_MouseRButtonUpDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_MouseRButtonUpEventHandler)(m_MouseRButtonUpDelegate))(nLayerNo, nFlags, x, y);
+                m_MouseRButtonUpDelegate(nLayerNo, nFlags, x, y);
                 return;
             }
         }
@@ -187,7 +187,7 @@ namespace WITDrawLib50
         {
             if (m_LayerActivatedDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_LayerActivatedEventHandler)(m_LayerActivatedDelegate))(LayerNo);
+                m_LayerActivatedDelegate(LayerNo);
                 return;
             }
         }
@@ -196,7 +196,7 @@ namespace WITDrawLib50
         {
             if (m_LayerAddedDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_LayerAddedEventHandler)(m_LayerAddedDelegate))(LayerNo);
+                m_LayerAddedDelegate(LayerNo);
                 return;
             }
         }
@@ -205,7 +205,7 @@ namespace WITDrawLib50
         {
             if (m_LayerRemoveDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_LayerRemoveEventHandler)(m_LayerRemoveDelegate))(LayerNo);
+                m_LayerRemoveDelegate(LayerNo);
                 return;
             }
         }
@@ -214,7 +214,7 @@ namespace WITDrawLib50
         {
             if (m_LayerCombinedDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_LayerCombinedEventHandler)(m_LayerCombinedDelegate))(LayerNo);
+                m_LayerCombinedDelegate(LayerNo);
                 return;
             }
         }
@@ -223,7 +223,7 @@ namespace WITDrawLib50
         {
             if (m_LayerZOrderChangedDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_LayerZOrderChangedEventHandler)(m_LayerZOrderChangedDelegate))(LayerNo);
+                m_LayerZOrderChangedDelegate(LayerNo);
                 return;
             }
         }
@@ -232,7 +232,7 @@ namespace WITDrawLib50
         {
             if (m_LayerVisibleChangedDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_LayerVisibleChangedEventHandler)(m_LayerVisibleChangedDelegate))(LayerNo);
+                m_LayerVisibleChangedDelegate(LayerNo);
                 return;
             }
         }
@@ -241,7 +241,7 @@ namespace WITDrawLib50
         {
             if (m_LayerLockedChangedDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_LayerLockedChangedEventHandler)(m_LayerLockedChangedDelegate))(LayerNo);
+                m_LayerLockedChangedDelegate(LayerNo);
                 return;
             }
         }
@@ -254,7 +254,7 @@ namespace WITDrawLib50
         {
             if (m_UndoRedoChangedDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_UndoRedoChangedEventHandler)(m_UndoRedoChangedDelegate))(UndoEnable, RedoEnable);
+                m_UndoRedoChangedDelegate(UndoEnable, RedoEnable);
                 return;
             }
         }
@@ -263,7 +263,7 @@ namespace WITDrawLib50
         {
             if (m_LayerNameChangedDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_LayerNameChangedEventHandler)(m_LayerNameChangedDelegate))(LayerNo);
+                m_LayerNameChangedDelegate(LayerNo);
                 return;
             }
         }
@@ -272,7 +272,7 @@ namespace WITDrawLib50
         {
             if (m_CutCopyChangedDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_CutCopyChangedEventHandler)(m_CutCopyChangedDelegate))(CutCopyEnable);
+                m_CutCopyChangedDelegate(CutCopyEnable);
                 return;
             }
         }
@@ -284,7 +284,7 @@ namespace WITDrawLib50
         {
             if (m_PasteChangedDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_PasteChangedEventHandler)(m_PasteChangedDelegate))(bEnable, bEnableBitmap);
+                m_PasteChangedDelegate(bEnable, bEnableBitmap);
                 return;
             }
         }
@@ -293,7 +293,7 @@ namespace WITDrawLib50
         {
             if (m_RotateImageChangedDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_RotateImageChangedEventHandler)(m_RotateImageChangedDelegate))(bEnable);
+                m_RotateImageChangedDelegate(bEnable);
                 return;
             }
         }
@@ -305,7 +305,7 @@ namespace WITDrawLib50
         {
             if (m_ObjectSelectedDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_ObjectSelectedEventHandler)(m_ObjectSelectedDelegate))(SelShapeType);
+                m_ObjectSelectedDelegate(SelShapeType);
                 return;
             }
         }
@@ -317,7 +317,7 @@ namespace WITDrawLib50
         {
             if (m_ObjectUnselectedDelegate != null)
             {
-                ((_IWitDrawCtrlEvents_ObjectUnselectedEventHandler)(m_ObjectUnselectedDelegate))();
+                m_ObjectUnselectedDelegate();
                 return;
             }
         }
