@@ -7,12 +7,12 @@ namespace WITDrawLib50
 	/// <summary>
 	/// Runtime-callable wrapper for the drawing control. ComImport means the CLR creates the COM
 	/// object from the Guid and routes every extern member below to it, so no managed bodies can be
-	/// added here. ClassInterface 0 is ClassInterfaceType.None, so no class interface is generated
-	/// and callers go through the listed interfaces. TypeLibType 6 is FCanCreate together with
+	/// added here. ClassInterfaceType.None means no class interface is generated and callers go
+	/// through the listed interfaces. TypeLibType 6 is FCanCreate together with
 	/// FLicensed. The ComSourceInterfaces string is a list of event interface names separated and
 	/// closed by null characters, so it must keep its trailing "\0\0".
 	/// </summary>
-	[Guid("ACE5E46A-B7C2-404F-A1BC-DD0D7AE87DD9"), TypeLibType((short)6), ClassInterface((short)0), ComSourceInterfaces("WITDrawLib50._IWitDrawCtrlEvents\0\0")]
+	[Guid("ACE5E46A-B7C2-404F-A1BC-DD0D7AE87DD9"), TypeLibType((short)6), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("WITDrawLib50._IWitDrawCtrlEvents\0\0")]
 	[ComImport]
 	public class WitDrawCtrl50Class : IWitDrawCtrl, WitDrawCtrl50, _IWitDrawCtrlEvents_Event, IWitDrawCtrl50
 	{
