@@ -44,7 +44,7 @@ namespace WITDrawLib50
             // If the container does not offer this interface, the call throws. Both fields then
             // stay null, and the next add tries again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             // The list is created only after the lookup succeeds, which keeps both fields either
             // null or set together.
             this.m_aEventSinkHelpers = new ArrayList();
@@ -68,13 +68,10 @@ namespace WITDrawLib50
                 // A new helper is made per call, even for a handler already added. Adding the same
                 // handler twice makes two connections, and each remove takes out one.
                 _IWitDrawCtrlEvents_SinkHelper helper = new _IWitDrawCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
                 // If Advise throws, the helper has not yet been put in the list, so no entry is
-                // left without a valid cookie.
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                // The cookie is kept on the helper because Unadvise needs this exact value, and
-                // the helper is the only place it is stored.
-                helper.m_dwCookie = pdwCookie;
+                // left without a valid cookie. The cookie is kept on the helper because Unadvise
+                // needs this exact value, and the helper is the only place it is stored.
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 // The handler is set only after Advise returns, so an event raised in between
                 // reaches a helper whose delegate is still null.
                 helper.m_PenDownDelegate = handler;
@@ -102,9 +99,7 @@ namespace WITDrawLib50
                     this.Init();
                 }
                 _IWitDrawCtrlEvents_SinkHelper helper = new _IWitDrawCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_PenMoveDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -128,9 +123,7 @@ namespace WITDrawLib50
                     this.Init();
                 }
                 _IWitDrawCtrlEvents_SinkHelper helper = new _IWitDrawCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_PenUpDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -154,9 +147,7 @@ namespace WITDrawLib50
                     this.Init();
                 }
                 _IWitDrawCtrlEvents_SinkHelper helper = new _IWitDrawCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_EraserDownDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -180,9 +171,7 @@ namespace WITDrawLib50
                     this.Init();
                 }
                 _IWitDrawCtrlEvents_SinkHelper helper = new _IWitDrawCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_EraserUpDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -206,9 +195,7 @@ namespace WITDrawLib50
                     this.Init();
                 }
                 _IWitDrawCtrlEvents_SinkHelper helper = new _IWitDrawCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_LayerActivatedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -232,9 +219,7 @@ namespace WITDrawLib50
                     this.Init();
                 }
                 _IWitDrawCtrlEvents_SinkHelper helper = new _IWitDrawCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_LayerAddedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -258,9 +243,7 @@ namespace WITDrawLib50
                     this.Init();
                 }
                 _IWitDrawCtrlEvents_SinkHelper helper = new _IWitDrawCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_LayerCombinedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -284,9 +267,7 @@ namespace WITDrawLib50
                     this.Init();
                 }
                 _IWitDrawCtrlEvents_SinkHelper helper = new _IWitDrawCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_LayerLockedChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -310,9 +291,7 @@ namespace WITDrawLib50
                     this.Init();
                 }
                 _IWitDrawCtrlEvents_SinkHelper helper = new _IWitDrawCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_LayerNameChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -336,9 +315,7 @@ namespace WITDrawLib50
                     this.Init();
                 }
                 _IWitDrawCtrlEvents_SinkHelper helper = new _IWitDrawCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_LayerRemoveDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -362,9 +339,7 @@ namespace WITDrawLib50
                     this.Init();
                 }
                 _IWitDrawCtrlEvents_SinkHelper helper = new _IWitDrawCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_LayerVisibleChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -388,9 +363,7 @@ namespace WITDrawLib50
                     this.Init();
                 }
                 _IWitDrawCtrlEvents_SinkHelper helper = new _IWitDrawCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_LayerZOrderChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -414,9 +387,7 @@ namespace WITDrawLib50
                     this.Init();
                 }
                 _IWitDrawCtrlEvents_SinkHelper helper = new _IWitDrawCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_MouseDownDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -440,9 +411,7 @@ namespace WITDrawLib50
                     this.Init();
                 }
                 _IWitDrawCtrlEvents_SinkHelper helper = new _IWitDrawCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_MouseMoveDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -466,9 +435,7 @@ namespace WITDrawLib50
                     this.Init();
                 }
                 _IWitDrawCtrlEvents_SinkHelper helper = new _IWitDrawCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_MouseRButtonDownDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -492,9 +459,7 @@ namespace WITDrawLib50
                     this.Init();
                 }
                 _IWitDrawCtrlEvents_SinkHelper helper = new _IWitDrawCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_MouseRButtonUpDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -518,9 +483,7 @@ namespace WITDrawLib50
                     this.Init();
                 }
                 _IWitDrawCtrlEvents_SinkHelper helper = new _IWitDrawCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_MouseUpDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -544,9 +507,7 @@ namespace WITDrawLib50
                     this.Init();
                 }
                 _IWitDrawCtrlEvents_SinkHelper helper = new _IWitDrawCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ObjectSelectedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -570,9 +531,7 @@ namespace WITDrawLib50
                     this.Init();
                 }
                 _IWitDrawCtrlEvents_SinkHelper helper = new _IWitDrawCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ObjectUnselectedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -596,9 +555,7 @@ namespace WITDrawLib50
                     this.Init();
                 }
                 _IWitDrawCtrlEvents_SinkHelper helper = new _IWitDrawCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_PasteChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -622,9 +579,7 @@ namespace WITDrawLib50
                     this.Init();
                 }
                 _IWitDrawCtrlEvents_SinkHelper helper = new _IWitDrawCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_RotateImageChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -648,9 +603,7 @@ namespace WITDrawLib50
                     this.Init();
                 }
                 _IWitDrawCtrlEvents_SinkHelper helper = new _IWitDrawCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_UndoRedoChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -1531,9 +1484,7 @@ namespace WITDrawLib50
                     this.Init();
                 }
                 _IWitDrawCtrlEvents_SinkHelper helper = new _IWitDrawCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_CutCopyChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
