@@ -347,8 +347,7 @@ namespace WITDrawLib50
         [DispId(60), MethodImpl(MethodImplOptions.InternalCall)]
         void SetLayerName([In, MarshalAs(UnmanagedType.BStr)] string sLayerName, [In] int nLayerNo = 0);
         /// <summary>
-        /// p defaults to 65535 for every pen and eraser call. The shown code does not define its
-        /// range.
+        /// p defaults to 65535 for every pen and eraser call.
         /// </summary>
         [DispId(61), MethodImpl(MethodImplOptions.InternalCall)]
         void PenPointTo([In] int x, [In] int y, [In] int p = 65535, [In] int nLayerNo = 0);
